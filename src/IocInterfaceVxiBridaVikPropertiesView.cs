@@ -1,0 +1,195 @@
+using System.Windows.Forms;
+using Agilent.TMFramework.Connectivity;
+using ZenbeNia;
+
+namespace ZenbeNia
+{
+	/// <summary>
+	/// Read-only properties panel for the LAN-VXI interface; it shows the same settings as the
+	/// dialog without the host name or connect timeout.
+	/// </summary>
+	public class IocInterfaceVxiBridaVikPropertiesView : Agilent.TMFramework.Connectivity.IocInterfacePropertiesView
+	{
+		public IocInterfaceVxiBridaVikPropertiesView(IocElement element, IocModel model, ApplicationServices services)
+			: base(element, model, services)
+		{
+			InitializeComponentPrivate();
+		}
+		
+		public override string GetHelpLinkMarkText()
+		{
+			return HelpConstants.InterfaceVxiBridaVikViewHelpLink;
+		}
+		
+		public override HelpProvider GetHelpProvider()
+		{
+			return HelpProvider;
+		}
+		
+		/// <summary>
+		/// Refreshes every field from the element; capacity is again taken from the first resource
+		/// entry.
+		/// </summary>
+		public override void UpdateDialog()
+		{
+			m_NameTextBoxControl.AttributeText	      = Element.Name;
+			
+			m_CapacityTextBoxControl.AttributeText    = Element.Resources[0].DeviceCapacity.ToString();
+			
+			m_LogComboBoxControl.AttributeText	      = ((IocInterfaceVxiBridaVik) Element).LogErrors.ToString();
+			
+			m_ClientDeltaTimeout.AttributeText        = ((IocInterfaceVxiBridaVik) Element).ClientDeltaSeconds.ToString();
+			
+			m_LanInfinityRecvTimeout.AttributeText    = ((IocInterfaceVxiBridaVik) Element).LanInfinitySeconds.ToString();
+			
+			m_Slot.AttributeText		              = ((IocInterfaceVxiBridaVik) Element).Slot.ToString();
+			
+			m_BusAddress.AttributeText	              = ((IocInterfaceVxiBridaVik) Element).BusAddress.ToString();
+			
+			m_LanProtocol.AttributeText = ((IocInterfaceVxiBridaVik) Element).LanProtocol.ToString();
+		}
+		
+		// Event handlers
+		public override void ElementChanged( IocElementChangedArgs e )
+		{
+			if (e.ChangeID == IocElement.InterfaceNameID)
+			{
+				m_NameTextBoxControl.AttributeText = ((IocElement)e.Source).Name;
+			}
+			else if (e.ChangeID == IocInterfaceVxiBridaVik.DeviceCapacityID)
+			{
+				m_CapacityTextBoxControl.AttributeText = Element.Resources[0].DeviceCapacity.ToString();
+			}
+			else if (e.ChangeID == IocInterfaceVxiBridaVik.LogErrorsID)
+			{
+				bool b = ((IocInterfaceVxiBridaVik)e.Source).LogErrors;
+				m_LogComboBoxControl.AttributeText = b.ToString();
+			}
+			else if (e.ChangeID == IocInterfaceVxiBridaVik.ClientDeltaSecondsID)
+			{
+				int i = ((IocInterfaceVxiBridaVik)e.Source).ClientDeltaSeconds;
+				m_ClientDeltaTimeout.AttributeText = i.ToString();
+			}
+			else if (e.ChangeID == IocInterfaceVxiBridaVik.LanInfinitySecondsID)
+			{
+				int i = ((IocInterfaceVxiBridaVik)e.Source).LanInfinitySeconds;
+				m_LanInfinityRecvTimeout.AttributeText = i.ToString();
+			}
+			else if (e.ChangeID == IocInterfaceVxiBridaVik.SlotID)
+			{
+				int i = ((IocInterfaceVxiBridaVik)e.Source).Slot;
+				m_Slot.AttributeText = i.ToString();
+			}
+			else if (e.ChangeID == IocInterfaceVxiBridaVik.BusAddressID)
+			{
+				int i = ((IocInterfaceVxiBridaVik)e.Source).BusAddress;
+				m_BusAddress.AttributeText = i.ToString();
+			}
+			else if (e.ChangeID == IocInterfaceVxiBridaVik.WinsockProtocolID)
+			{
+				IocInterfaceVxiBridaVik.Protocol s = ((IocInterfaceVxiBridaVik)e.Source).LanProtocol;
+				m_LanProtocol.AttributeText = s.ToString();
+			}
+		}
+		
+		private void InitializeComponentPrivate()
+		{
+			// Subscribed before the controls are built so label and field width changes reach this
+			// panel.
+			this.m_Client.AttributeLabelWidthChanged += new Agilent.TMFramework.Connectivity.AttributeLabelWidthChangedEventHandler(this.AttributeLabelWidthChanged);
+			this.m_Client.AttributeWidthChanged += new Agilent.TMFramework.Connectivity.AttributeWidthChangedEventHandler(this.AttributeWidthChanged);
+			
+			// 
+			// LogComboBox
+			// 
+			this.m_LogComboBoxControl = new Agilent.TMFramework.Connectivity.ReadOnlyTextBoxControl(m_Client,
+			                                                                                        "LogErrors",
+			                                                                                        25 - m_Client.AttributeLabelWidth,
+			                                                                                        75,
+			                                                                                        25);
+			this.m_LogComboBoxControl.AttributeLabel = "Log Errors:";
+			this.m_LogComboBoxControl.BeginUpdate();
+			this.m_LogComboBoxControl.EndUpdate();
+
+			// 
+			// Client Session Timeout
+			// 
+			this.m_ClientDeltaTimeout = new Agilent.TMFramework.Connectivity.ReadOnlyTextBoxControl(m_Client,
+			                                                                                        "ClientDeltaTimeout",
+			                                                                                        150 - m_Client.AttributeLabelWidth,
+			                                                                                        75,
+			                                                                                        25);
+			this.m_ClientDeltaTimeout.AttributeLabel = "Client Timeout (Sec):";
+			this.m_ClientDeltaTimeout.BeginUpdate();
+			this.m_ClientDeltaTimeout.EndUpdate();
+			// 
+			// Lan Infinity Recv Timeout
+			// 
+			this.m_LanInfinityRecvTimeout = new Agilent.TMFramework.Connectivity.ReadOnlyTextBoxControl(m_Client,
+			                                                                                            "LanInfinityRecvTimeout",
+			                                                                                            350 - m_Client.AttributeLabelWidth,
+			                                                                                            75,
+			                                                                                            25);
+			this.m_LanInfinityRecvTimeout.AttributeLabel = "LAN Timeout (Sec):";
+			this.m_LanInfinityRecvTimeout.BeginUpdate();
+			this.m_LanInfinityRecvTimeout.EndUpdate();
+			// 
+			// Slot
+			// 
+			this.m_Slot = new Agilent.TMFramework.Connectivity.ReadOnlyTextBoxControl(m_Client,
+			                                                                          "Slot",
+			                                                                          450 - m_Client.AttributeLabelWidth,
+			                                                                          75,
+			                                                                          25);
+			this.m_Slot.AttributeLabel = "Slot:";
+			this.m_Slot.BeginUpdate();
+			this.m_Slot.EndUpdate();
+			// 
+			// BusAddress
+			// 
+			this.m_BusAddress = new Agilent.TMFramework.Connectivity.ReadOnlyTextBoxControl(m_Client,
+			                                                                                "BusAddress",
+			                                                                                550 - m_Client.AttributeLabelWidth,
+			                                                                                75,
+			                                                                                25);
+			this.m_BusAddress.AttributeLabel = "Bus Address:";
+			this.m_BusAddress.BeginUpdate();
+			this.m_BusAddress.EndUpdate();
+
+			// 
+			// Lan Protocol
+			// 
+			this.m_LanProtocol = new Agilent.TMFramework.Connectivity.ReadOnlyTextBoxControl(m_Client,
+			                                                                                 "LanProtocol",
+			                                                                                 400 - m_Client.AttributeLabelWidth,
+			                                                                                 75,
+			                                                                                 25);
+			this.m_LanProtocol.AttributeLabel = "Protocol:";
+			this.m_LanProtocol.BeginUpdate();
+			this.m_LanProtocol.EndUpdate();
+
+			// The read-only controls show only after they are added to m_Client.
+			m_Client.Controls.AddRange(new System.Windows.Forms.Control[] {
+				                                                              m_LogComboBoxControl.TextBox,
+				                                                              m_LogComboBoxControl.Label,
+				                                                              m_Slot.TextBox,
+				                                                              m_Slot.Label,
+				                                                              m_ClientDeltaTimeout.TextBox,
+				                                                              m_ClientDeltaTimeout.Label,
+				                                                              m_LanInfinityRecvTimeout.TextBox,
+				                                                              m_LanInfinityRecvTimeout.Label,
+				                                                              m_BusAddress.TextBox,
+				                                                              m_BusAddress.Label,
+				                                                              m_LanProtocol.TextBox,
+				                                                              m_LanProtocol.Label
+			                                                              });
+		}
+
+		private Agilent.TMFramework.Connectivity.ReadOnlyTextBoxControl m_LogComboBoxControl;
+		private Agilent.TMFramework.Connectivity.ReadOnlyTextBoxControl m_ClientDeltaTimeout;
+		private Agilent.TMFramework.Connectivity.ReadOnlyTextBoxControl m_LanInfinityRecvTimeout;
+		private Agilent.TMFramework.Connectivity.ReadOnlyTextBoxControl m_Slot;
+		private Agilent.TMFramework.Connectivity.ReadOnlyTextBoxControl m_BusAddress;
+		private Agilent.TMFramework.Connectivity.ReadOnlyTextBoxControl m_LanProtocol;
+	}
+}
