@@ -20,6 +20,15 @@ namespace ZenbeNia
 		private const int   s_ConnectTimeoutMs_InitialValue     = 5000;
 		private const string s_Hostname_InitialValue		    = "";
 
+		// Change ids
+
+		public const string LogErrorsID			    = "LogErrors";
+		public const string ClientDeltaSecondsID	    = "ClientDeltaSeconds";
+		public const string LanInfinitySecondsID	    = "LanInfinitySeconds";
+		public const string SlotID				    = "Slot";
+		public const string BusAddressID			    = "BusAddress";
+		public const string WinsockProtocolID		    = "LanProtocol";
+
 		// Constructors
 
 		public IocInterfaceVxiBridaVik ()
@@ -36,37 +45,37 @@ namespace ZenbeNia
 		public bool LogErrors
 		{
 			get { return m_LogErrors;         }
-			set { m_LogErrors = value;        }
+			set { m_LogErrors = value; OnElementChanged(LogErrorsID); }
 		}
 		
 		public int ClientDeltaSeconds
 		{
 			get { return m_ClientDeltaSeconds; }
-			set { m_ClientDeltaSeconds = value; }
+			set { m_ClientDeltaSeconds = value; OnElementChanged(ClientDeltaSecondsID); }
 		}
 
 		public int LanInfinitySeconds
 		{
 			get { return m_LanInfinitySeconds; }
-			set { m_LanInfinitySeconds = value; }
+			set { m_LanInfinitySeconds = value; OnElementChanged(LanInfinitySecondsID); }
 		}
 
 		public int Slot
 		{
 			get { return m_Slot; }
-			set { m_Slot = value; }
+			set { m_Slot = value; OnElementChanged(SlotID); }
 		}
 
 		public int BusAddress
 		{
 			get { return m_BusAddress; }
-			set { m_BusAddress = value; }
+			set { m_BusAddress = value; OnElementChanged(BusAddressID); }
 		}
 
 		public Protocol LanProtocol
 		{
 			get { return m_LanProtocol; }
-			set { m_LanProtocol = value; }
+			set { m_LanProtocol = value; OnElementChanged(WinsockProtocolID); }
 		}
 
 		public int ConnectTimeoutMs

@@ -10,33 +10,8 @@ namespace ZenbeNia
 	/// Editable properties dialog for the LAN-VXI interface: fills its controls from the element
 	/// and writes them back on accept.
 	/// </summary>
-	public class IocInterfaceVxiBridaVikPropertiesDialog : Agilent.TMFramework.Connectivity.IocInterfacePropertiesDialog
+	public partial class IocInterfaceVxiBridaVikPropertiesDialog : Agilent.TMFramework.Connectivity.IocInterfacePropertiesDialog
 	{
-		public IocInterfaceVxiBridaVikPropertiesDialog (IocElement element, IocModel model, ApplicationServices services)
-			: base (element, model, services)
-		{
-			this.Height = 540;
-			
-			InitializeComponentPrivate();
-			
-			m_LogComboBoxControl.Items.Add("True");
-			m_LogComboBoxControl.Items.Add("False");
-			
-			m_ProtocolComboBoxControl.Items.Add(IocInterfaceVxiBridaVik.Protocol.Vxi11);
-			m_ProtocolComboBoxControl.Items.Add(IocInterfaceVxiBridaVik.Protocol.SiclLan);
-			m_ProtocolComboBoxControl.Items.Add(IocInterfaceVxiBridaVik.Protocol.Auto);
-			
-			m_AutoDiscover.Tooltip.SetToolTip (m_AutoDiscover.Button, ResMgr.GetString ("AutoDiscover.Tooltip"));
-			
-			AutoDiscoveryEngine AutoD = new AutoDiscoveryEngine();
-			// The discover button is hidden and disabled when the discovery engine is not
-			// available, so the dialog can never start a search it cannot run.
-			if (!AutoD.AutoDiscoverAvailable())
-			{
-				m_AutoDiscover.Visible = false;
-				m_AutoDiscover.Button.Enabled = false;   
-			}
-		}
 		
 		public override void DisplayDialog()
 		{
@@ -61,38 +36,6 @@ namespace ZenbeNia
 			return HelpProvider;
 		}
 		
-		public override void UpdatePropertiesDialog()
-		{
-			IocInterfaceVxiBridaVik element = (IocInterfaceVxiBridaVik) Element;
-			
-			if (ApplicationService != null)
-			{
-				EnableApplicationServicesControls(new Control[]{m_AutoDiscover.Button});
-			}
-
-			m_NameTextBoxControl.AttributeText = element.Name;
-			
-			// Capacity is read from the first resource entry, not from the interface itself.
-			m_CapacityTextBoxControl.AttributeText
-				/* VXI has an external array */ = element.Resources[0].DeviceCapacity.ToString();
-			
-			m_LogComboBoxControl.AttributeText = element.LogErrors.ToString();
-			
-			m_ProtocolComboBoxControl.AttributeText = element.LanProtocol.ToString();
-
-			// Internal properties
-			m_HostTextBoxControl.AttributeText = ((IocInterfaceVxiBridaVik) Element).HostName;
-
-			m_OpcConnectionTimeout.AttributeText = ((IocInterfaceVxiBridaVik) Element).ConnectTimeoutMs.ToString();
-
-			m_ClientDelta.AttributeText  = ((IocInterfaceVxiBridaVik) Element).ClientDeltaSeconds.ToString();
-			
-			m_LanTimeout.AttributeText  = ((IocInterfaceVxiBridaVik) Element).LanInfinitySeconds.ToString();
-			
-			m_Slot.AttributeText	   = ((IocInterfaceVxiBridaVik) Element).Slot.ToString();
-			
-			m_BusAddress.AttributeText = ((IocInterfaceVxiBridaVik) Element).BusAddress.ToString();
-		}
 		
 		/// <summary>
 		/// Writes the form back into the element; returns false and leaves the dialog open only

@@ -15,7 +15,7 @@ namespace ZenbeNia
 	/// This dialog is used to edit instrument properties.  Each dialog is derived from 
 	/// the vendor neutral class IocInterfacePropertiesDialog.
 	/// </summary>
-    public class IocInterfaceVxiBridaVikPropertiesDialog : IocInterfacePropertiesDialog
+    public partial class IocInterfaceVxiBridaVikPropertiesDialog : IocInterfacePropertiesDialog
 	{
         /// <summary>
         /// All discovery entry points use the cdecl convention, and strings are marshaled as ANSI.
@@ -80,6 +80,27 @@ namespace ZenbeNia
 		public IocInterfaceVxiBridaVikPropertiesDialog(IocElement element, IocModel model, ApplicationServices services) 
 			: base(element, model, services)
 		{
+			this.Height = 540;
+			
+			InitializeComponentPrivate();
+			
+			m_LogComboBoxControl.Items.Add("True");
+			m_LogComboBoxControl.Items.Add("False");
+			
+			m_ProtocolComboBoxControl.Items.Add(IocInterfaceVxiBridaVik.Protocol.Vxi11);
+			m_ProtocolComboBoxControl.Items.Add(IocInterfaceVxiBridaVik.Protocol.SiclLan);
+			m_ProtocolComboBoxControl.Items.Add(IocInterfaceVxiBridaVik.Protocol.Auto);
+			
+			m_AutoDiscover.Tooltip.SetToolTip (m_AutoDiscover.Button, ResMgr.GetString ("AutoDiscover.Tooltip"));
+			
+			AutoDiscoveryEngine AutoD = new AutoDiscoveryEngine();
+			// The discover button is hidden and disabled when the discovery engine is not
+			// available, so the dialog can never start a search it cannot run.
+			if (!AutoD.AutoDiscoverAvailable())
+			{
+				m_AutoDiscover.Visible = false;
+				m_AutoDiscover.Button.Enabled = false;   
+			}
 			// Required for Visual Studio GUI Designer Support
 			InitializeComponent();
           
@@ -706,6 +727,36 @@ namespace ZenbeNia
 			// The display state is taken from the model when the dialog is filled. Later host or
 			// IP edits reset it to Created.
 			SetDisplayState(m_IocInterfaceVxiBridaVik.DisplayState, m_IocInterfaceVxiBridaVik.FailedReason);
+
+			IocInterfaceVxiBridaVik element = (IocInterfaceVxiBridaVik) Element;
+			
+			if (ApplicationService != null)
+			{
+				EnableApplicationServicesControls(new Control[]{m_AutoDiscover.Button});
+			}
+
+			m_NameTextBoxControl.AttributeText = element.Name;
+			
+			// Capacity is read from the first resource entry, not from the interface itself.
+			m_CapacityTextBoxControl.AttributeText
+				/* VXI has an external array */ = element.Resources[0].DeviceCapacity.ToString();
+			
+			m_LogComboBoxControl.AttributeText = element.LogErrors.ToString();
+			
+			m_ProtocolComboBoxControl.AttributeText = element.LanProtocol.ToString();
+
+			// Internal properties
+			m_HostTextBoxControl.AttributeText = ((IocInterfaceVxiBridaVik) Element).HostName;
+
+			m_OpcConnectionTimeout.AttributeText = ((IocInterfaceVxiBridaVik) Element).ConnectTimeoutMs.ToString();
+
+			m_ClientDelta.AttributeText  = ((IocInterfaceVxiBridaVik) Element).ClientDeltaSeconds.ToString();
+			
+			m_LanTimeout.AttributeText  = ((IocInterfaceVxiBridaVik) Element).LanInfinitySeconds.ToString();
+			
+			m_Slot.AttributeText	   = ((IocInterfaceVxiBridaVik) Element).Slot.ToString();
+			
+			m_BusAddress.AttributeText = ((IocInterfaceVxiBridaVik) Element).BusAddress.ToString();
 		}
 
 		/// <summary>

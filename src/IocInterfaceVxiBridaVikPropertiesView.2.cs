@@ -9,7 +9,7 @@ namespace ZenbeNia
 	/// <summary>
 	/// Summary description for IocInterfaceVxiBridaVikPropertiesView.
 	/// </summary>
-	public class IocInterfaceVxiBridaVikPropertiesView : Agilent.TMFramework.Connectivity.IocInterfacePropertiesView
+	public partial class IocInterfaceVxiBridaVikPropertiesView : Agilent.TMFramework.Connectivity.IocInterfacePropertiesView
 		{
         #region Fields
 
@@ -874,6 +874,7 @@ namespace ZenbeNia
 			: base(element, model, services)
 		{
 			InitializeComponent();
+			InitializeComponentPrivate();
 			// Only this constructor sets the element field, and the cast throws if the element is
 			// another type. Views built with the parameterless constructor leave the field null,
 			// so UpdatePropertiesView and the web button need this constructor.

@@ -8,14 +8,8 @@ namespace ZenbeNia
 	/// Read-only properties panel for the LAN-VXI interface; it shows the same settings as the
 	/// dialog without the host name or connect timeout.
 	/// </summary>
-	public class IocInterfaceVxiBridaVikPropertiesView : Agilent.TMFramework.Connectivity.IocInterfacePropertiesView
+	public partial class IocInterfaceVxiBridaVikPropertiesView : Agilent.TMFramework.Connectivity.IocInterfacePropertiesView
 	{
-		public IocInterfaceVxiBridaVikPropertiesView(IocElement element, IocModel model, ApplicationServices services)
-			: base(element, model, services)
-		{
-			InitializeComponentPrivate();
-		}
-		
 		public override string GetHelpLinkMarkText()
 		{
 			return HelpConstants.InterfaceVxiBridaVikViewHelpLink;
