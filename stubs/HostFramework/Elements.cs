@@ -274,12 +274,13 @@ namespace Agilent.TMFramework.Connectivity
 
 		public static string GetVisaInterfaceTypeString(VisaInterfaceType type) => s_names[type];
 
+		/// <summary>The type of that name; an empty or unknown name gives the first type.</summary>
 		public static VisaInterfaceType GetVisaInterfaceType(string name)
 		{
 			foreach (KeyValuePair<VisaInterfaceType, string> pair in s_names)
 				if (pair.Value == name)
 					return pair.Key;
-			throw new ArgumentException("Unknown VISA interface type: " + name);
+			return default(VisaInterfaceType);
 		}
 	}
 
