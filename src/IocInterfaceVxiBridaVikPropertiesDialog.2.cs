@@ -46,6 +46,14 @@ namespace ZenbeNia
 			IocInterfaceVxiBridaVik element
 				= (IocInterfaceVxiBridaVik) Element;
 
+			// A value edited in this half goes to its twin in the first half, which UpdateIocElement
+			// writes back after this method.
+			if (m_HostTextBoxControl.AttributeText != element.HostName) m_hostnameIpAddressControl.HostnameIpAddress = m_HostTextBoxControl.AttributeText;
+			if (m_LogComboBoxControl.AttributeText != element.LogErrors.ToString()) m_logErrorsCheckBox.Checked = bool.Parse(m_LogComboBoxControl.AttributeText);
+			if (m_OpcConnectionTimeout.AttributeText != element.ConnectTimeoutMs.ToString()) m_lanTimeoutsControl.ConnectTimeout = (int)Decimal.Parse(m_OpcConnectionTimeout.AttributeText);
+			if (m_ClientDelta.AttributeText != element.ClientDeltaSeconds.ToString()) m_lanTimeoutsControl.ClientDeltaTimeout = (int)Decimal.Parse(m_ClientDelta.AttributeText);
+			if (m_LanTimeout.AttributeText != element.LanInfinitySeconds.ToString()) m_lanTimeoutsControl.LanMaxTimeout = (int)Decimal.Parse(m_LanTimeout.AttributeText);
+
 			// An empty protocol box selects the fallback branch, which writes fixed values instead
 			// of parsing the other fields.
 			if (m_ProtocolComboBoxControl.AttributeText != "")
