@@ -146,6 +146,8 @@ namespace ZenbeNia
         private void btnOk_Click(object sender, System.EventArgs e)
         {
             this.myindex = lboxAddress.SelectedIndex;
+            // The result ends the modal loop, which gives the owner its input back.
+            this.DialogResult = DialogResult.OK;
 			this.Hide();
         }
 
@@ -158,6 +160,7 @@ namespace ZenbeNia
         private void lboxAddress_DoubleClick (object sender, System.EventArgs e)
         {
             this.myindex = lboxAddress.SelectedIndex;
+            this.DialogResult = DialogResult.OK;
             this.Hide();
         }
 
