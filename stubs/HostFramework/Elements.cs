@@ -190,9 +190,9 @@ namespace Agilent.TMFramework.Connectivity
 		{
 			switch (status)
 			{
-				case ApplicationUtilities.TestStatus.Ok: return "The " + type + " interface answered: connection OK.";
-				case ApplicationUtilities.TestStatus.Warning: return "The " + type + " interface did not answer at this address.";
-				default: return "The connection test of the " + type + " interface failed.";
+				case ApplicationUtilities.TestStatus.Ok: return "The " + VisaInfo.GetVisaInterfaceTypeString(type) + " interface answered: connection OK.";
+				case ApplicationUtilities.TestStatus.Warning: return "The " + VisaInfo.GetVisaInterfaceTypeString(type) + " interface did not answer at this address.";
+				default: return "The connection test of the " + VisaInfo.GetVisaInterfaceTypeString(type) + " interface failed.";
 			}
 		}
 	}
