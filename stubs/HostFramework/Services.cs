@@ -6,16 +6,10 @@ using System.Windows.Forms;
 
 namespace Agilent.TMFramework.Connectivity
 {
+	/// <summary>The host's services; as a window it is the host's main window, which this stand-in does not have.</summary>
 	public class ApplicationServices : IWin32Window
 	{
-		public ApplicationServices(IWin32Window mainWindow = null)
-		{
-			m_mainWindow = mainWindow;
-		}
-
-		private readonly IWin32Window m_mainWindow;
-
-		public IntPtr Handle => m_mainWindow?.Handle ?? IntPtr.Zero;
+		public IntPtr Handle => IntPtr.Zero;
 
 		public SettingsManager Settings { get; } = new SettingsManager();
 	}
