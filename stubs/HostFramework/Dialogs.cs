@@ -284,7 +284,7 @@ namespace Agilent.TMFramework.Connectivity
 
 		protected void FillAvailableLogicalUnits(VisaInterfaceType type, ComboBox comboBox, string current)
 		{
-			FillAvailable(comboBox, current, Prefixed("", ""), "LogicalUnit");
+			FillAvailable(comboBox, current, Enumerable.Range(0, 31).Select(n => n.ToString()), "LogicalUnit");
 		}
 
 		/// <summary>The ids of the current id's kind: its letters (or the type's) followed by 0 to 30.</summary>
