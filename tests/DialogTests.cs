@@ -1,3 +1,4 @@
+using System.Reflection;
 using System.Windows.Forms;
 using Agilent.TMFramework.Connectivity;
 using Xunit;
@@ -139,6 +140,24 @@ namespace ZenbeNia.Tests
 					Assert.False(ok.Enabled);
 					Click(form, "buttonCancel");
 				});
+			}
+		}
+
+		[Fact]
+		public void HelpNamesTheDialogTopicAndItsHelpFile()
+		{
+			using (new Store())
+			{
+				Show(ElementTests.NewElement(), null,
+					form => Click(form, "m_helpButton"),
+					box =>
+					{
+						string text = (string)box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box);
+						Assert.Contains("Help topic: " + HelpConstants.InterfaceVxiBridaVikDialogHelpLink + "\n", text);
+						Assert.EndsWith(ResMgr.GetString(ResMgr.HelpFileName), text);
+						box.Close();
+					},
+					form => { Assert.False(Ui.IsMessageBox(form)); Click(form, "buttonCancel"); });
 			}
 		}
 	}

@@ -66,7 +66,7 @@ namespace Agilent.TMFramework.Connectivity
 			CancelButton = buttonCancel;
 			buttonOK.Click += (s, e) => Accept();
 			buttonCancel.Click += (s, e) => OnCommand(new IocCommandArgs(CommandID.Cancel));
-			m_helpButton.Click += (s, e) => OnHelpRequest(new IocHelpRequestArgs());
+			m_helpButton.Click += (s, e) => ShowHelp();
 			m_Client.Command += OnCommand;
 		}
 
@@ -156,6 +156,13 @@ namespace Agilent.TMFramework.Connectivity
 
 		public virtual void OnHelpRequest(IocHelpRequestArgs e)
 		{
+		}
+
+		/// <summary>Shows the help topic; the stand-in names the topic and its help file in a message box.</summary>
+		private void ShowHelp()
+		{
+			MessageBox.Show(this, "Help topic: " + GetHelpLinkMarkText() + "\nHelp file: " + GetHelpProvider().HelpNamespace, "Help");
+			OnHelpRequest(new IocHelpRequestArgs());
 		}
 
 		/// <summary>Cancel closes the dialog; the other commands are the plug-in's.</summary>
