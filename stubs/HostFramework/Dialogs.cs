@@ -44,6 +44,12 @@ namespace Agilent.TMFramework.Connectivity
 		{
 			MessageBox.Show(owner, "Press F1 for help on " + control.Name + ".", "Help");
 		}
+
+		/// <summary>Shows the help topic; the stand-in names the topic and its help file in a message box.</summary>
+		public static void ShowTopic(this HelpProvider provider, string keyword, IWin32Window owner)
+		{
+			MessageBox.Show(owner, "Help topic: " + keyword + "\nHelp file: " + provider.HelpNamespace, "Help");
+		}
 	}
 
 	public class IocElementPropertiesDialog : Form
@@ -158,10 +164,9 @@ namespace Agilent.TMFramework.Connectivity
 		{
 		}
 
-		/// <summary>Shows the help topic; the stand-in names the topic and its help file in a message box.</summary>
 		private void ShowHelp()
 		{
-			MessageBox.Show(this, "Help topic: " + GetHelpLinkMarkText() + "\nHelp file: " + GetHelpProvider().HelpNamespace, "Help");
+			GetHelpProvider().ShowTopic(GetHelpLinkMarkText(), this);
 			OnHelpRequest(new IocHelpRequestArgs());
 		}
 

@@ -116,10 +116,9 @@ namespace Agilent.TMFramework.Connectivity
 			HelpProvider.HelpNamespace = path;
 		}
 
-		/// <summary>Shows the help topic; the stand-in names the topic and its help file in a message box.</summary>
 		protected void ShowAceHelp(string keyword)
 		{
-			MessageBox.Show(this, "Help topic: " + keyword + "\nHelp file: " + HelpProvider.HelpNamespace, "Help");
+			HelpProvider.ShowTopic(keyword, this);
 		}
 
 		protected string FormatPropertyViewTitleWithDisplayName(string title, IocElement element)
