@@ -353,10 +353,11 @@ namespace ZenbeNia
             }
 
             // Validate driver info
-            ValidateInterfaceStatus(intfSectionName);
+            int driverStatus = ValidateInterfaceStatus(intfSectionName);
             errorMessageArray = (string[])errorMessages.ToArray(typeof(string));
-            // Validation succeeds only when no check added a message.
-            status = (errorMessageArray.Length) == 0;
+            // Validation succeeds only when no check added a message and the driver finds the
+            // card as configured.
+            status = (errorMessageArray.Length) == 0 && driverStatus == VALIDATE_OK;
 
             // Update last validate config date and status
             IocUtility.AddConfigStatusEntry(intfSectionName, DriverName, status);

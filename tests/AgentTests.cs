@@ -119,7 +119,7 @@ namespace ZenbeNia.Tests
 		[Fact]
 		public void ValidationPassesAndFillsMissingDefaults()
 		{
-			using (Store store = new Store())
+			using (Store store = new Store("10.0.0.5 3 16 Vxi11 5000"))
 			{
 				Added("vxi0");
 				string path = Path.Combine(store.Dir, "vxi0");
@@ -148,6 +148,11 @@ namespace ZenbeNia.Tests
 				Assert.False(IocAgentVxiBridaVik.ValidateIntfSection("vxi0", out string[] messages));
 				Assert.Contains("VISA name", Assert.Single(messages));
 				Assert.Contains("ConfigStatus=Failed", store.Read("vxi0"));
+
+				Added("vxi1");
+				Assert.False(IocAgentVxiBridaVik.ValidateIntfSection("vxi1", out string[] noUnit));
+				Assert.Empty(noUnit);
+				Assert.Contains("ConfigStatus=Failed", store.Read("vxi1"));
 			}
 		}
 

@@ -3,7 +3,9 @@
  * VTVXI_CONFIG_DIR (default: ioconfig): one key=value file per interface section, named by its
  * SICL name. The gateway units on the LAN are the lines of its "units" file:
  * address slot busaddress protocol connect-timeout-ms. */
+#include <arpa/inet.h>
 #include <dirent.h>
+#include <netdb.h>
 #include <stdio.h>
 #include <stdlib.h>
 #include <string.h>
@@ -150,9 +152,29 @@ int valid_existing_interface_entry(const char *name)
 	return section_exists(name);
 }
 
+/* 1 when a unit on the LAN answers at the section's host, by name or by address; -1 (card
+ * missing) when none does; 0 when there is no such section. */
 int validate_interface_status(const char *name)
 {
-	return section_exists(name);
+	char host[80] = "", address[INET_ADDRSTRLEN] = "", line[256], unit[64], path[512];
+	struct addrinfo hints = { .ai_family = AF_INET }, *found;
+	int status = -1;
+	if (!section_exists(name))
+		return 0;
+	section_value(name, "Hostname", host, sizeof host);
+	if (host[0] && getaddrinfo(host, NULL, &hints, &found) == 0) {
+		inet_ntop(AF_INET, &((struct sockaddr_in *)found->ai_addr)->sin_addr, address, sizeof address);
+		freeaddrinfo(found);
+	}
+	path_of(path, "units");
+	FILE *f = fopen(path, "r");
+	if (!f)
+		return -1;
+	while (status < 0 && fgets(line, sizeof line, f))
+		if (sscanf(line, "%63s", unit) == 1 && (!strcmp(unit, host) || !strcmp(unit, address)))
+			status = 1;
+	fclose(f);
+	return status;
 }
 
 int delete_interface_entry(const char *name, int valid_entry)
