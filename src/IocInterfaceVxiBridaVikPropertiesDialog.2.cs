@@ -46,6 +46,18 @@ namespace ZenbeNia
 			IocInterfaceVxiBridaVik element
 				= (IocInterfaceVxiBridaVik) Element;
 
+			// A number box that holds no number is reported before anything is written, and the
+			// dialog stays open.
+			decimal number;
+			foreach (TextBoxControl box in new TextBoxControl[] { m_OpcConnectionTimeout, m_ClientDelta, m_LanTimeout, m_Slot, m_BusAddress })
+			{
+				if (!Decimal.TryParse(box.AttributeText, out number))
+				{
+					MessageBox.Show(this, "Please enter a valid number for " + box.AttributeLabel.TrimEnd(':'), "Error", MessageBoxButtons.OK, MessageBoxIcon.Information);
+					return false;
+				}
+			}
+
 			// A value edited in this half goes to its twin in the first half, which UpdateIocElement
 			// writes back after this method.
 			if (m_HostTextBoxControl.AttributeText != element.HostName) m_hostnameIpAddressControl.HostnameIpAddress = m_HostTextBoxControl.AttributeText;
@@ -62,14 +74,12 @@ namespace ZenbeNia
 
 				element.LogErrors = bool.Parse(m_LogComboBoxControl.AttributeText);
 				
-				// Parsed through Decimal and then truncated, so "20.9" becomes 20; text that is
-				// empty or not a number throws FormatException, which the name check below does
-				// not catch.
+				// Parsed through Decimal and then truncated, so "20.9" becomes 20.
 				element.ClientDeltaSeconds = (int)Decimal.Parse (m_ClientDelta.AttributeText);
 				element.LanInfinitySeconds = (int)Decimal.Parse (m_LanTimeout.AttributeText);
 				
-				// Cast to short before widening back to int, so values outside -32768..32767 wrap,
-				// e.g. 40000 becomes -25536.
+				// Cast to short before widening back to int; values outside -32768..32767 throw
+				// OverflowException.
 				element.Slot = (short)Decimal.Parse(m_Slot.AttributeText);
 				
 				element.BusAddress = (short)Decimal.Parse(m_BusAddress.AttributeText);
@@ -421,9 +431,9 @@ namespace ZenbeNia
 							m_Slot.AttributeText = device.Slot.ToString();
 							m_BusAddress.AttributeText = device.BusAddress.ToString();
 							m_ProtocolComboBoxControl.AttributeText = device.Protocol;
-
-							DisplayExceptions (exception, this.DialogCaption);
 						}
+
+						DisplayExceptions (exception, this.DialogCaption);
 					}
 				}
 			}

@@ -80,7 +80,7 @@ namespace ZenbeNia.Tests
 		}
 
 		[Fact]
-		public void NameWithASpaceKeepsTheDialogOpen()
+		public void BadNameOrNumberKeepsTheDialogOpen()
 		{
 			using (new Store())
 			{
@@ -88,9 +88,11 @@ namespace ZenbeNia.Tests
 				Show(element, null,
 					form => { Set(form, "Name", "bad name"); Click(form, "buttonOK"); },
 					box => { Assert.True(Ui.IsMessageBox(box)); box.Close(); },
-					form => { Assert.False(Ui.IsMessageBox(form)); Assert.Equal("vxi0", Ui.Find<Control>(form, "Name").Text); Click(form, "buttonCancel"); });
+					form => { Assert.False(Ui.IsMessageBox(form)); Assert.Equal("vxi0", Ui.Find<Control>(form, "Name").Text); Set(form, "OpcConnectionTimeout", ""); Set(form, "Slot", "x"); Click(form, "buttonOK"); },
+					box => { Assert.True(Ui.IsMessageBox(box)); box.Close(); },
+					form => { Assert.False(Ui.IsMessageBox(form)); Click(form, "buttonCancel"); });
 
-				Assert.Equal("vxi0", element.Name);
+				Assert.Equal(("vxi0", 4000, 3), (element.Name, element.ConnectTimeoutMs, element.Slot));
 			}
 		}
 
