@@ -164,8 +164,8 @@ namespace ZenbeNia
 			{
 				IocInterfaceVxiBridaVik typedElement = (IocInterfaceVxiBridaVik) element;
 
-				// LogErrors merges with OR, so once either side has it true the result is true.
-				m_LogErrors |= typedElement.m_LogErrors;
+				if (m_LogErrors == s_LogErrors_InitialValue)
+					m_LogErrors = typedElement.m_LogErrors;
 
 				if (m_ClientDeltaSeconds == s_ClientDeltaSeconds_InitialValue)
                     m_ClientDeltaSeconds = typedElement.m_ClientDeltaSeconds;

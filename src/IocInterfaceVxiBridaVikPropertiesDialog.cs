@@ -111,9 +111,7 @@ namespace ZenbeNia
 
 			// This dialog is a standalone dialog so we use a stand-alone help file
 			// located in the intfcfg folder.
-			string binPath = Path.Combine(Environment.CurrentDirectory, "intfcfg");
-			// The help path is built from the process's current directory, not from the location
-			// of the executable.
+			string binPath = Path.Combine(Application.StartupPath, "intfcfg");
 			UseStandAloneHelpFile(Path.Combine(binPath, ResMgr.GetString("HelpFileName")));
 
 			// The validated and radio-button events for each entry mode share one handler, so

@@ -884,7 +884,7 @@ namespace ZenbeNia
 
 			ConfigureColors();
 			//register logical help file.
-			string itemDirectory = System.IO.Path.Combine(System.Environment.CurrentDirectory, "intfcfg");
+			string itemDirectory = System.IO.Path.Combine(Application.StartupPath, "intfcfg");
 			UseStandAloneHelpFile(System.IO.Path.Combine(itemDirectory, ResMgr.GetString("HelpFileName")));
 
 		}

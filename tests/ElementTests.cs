@@ -61,7 +61,7 @@ namespace ZenbeNia.Tests
 
 			element.MergeElement(other);
 
-			Assert.True(element.LogErrors);
+			Assert.False(element.LogErrors);
 			Assert.Equal(5, element.Slot);
 			Assert.Equal(6000, element.ConnectTimeoutMs);
 			Assert.Equal(16, element.BusAddress);
