@@ -226,13 +226,13 @@ namespace ZenbeNia
 
         public static string GetSelectionEntry()
         {
-            string strOut = ResMgr.GetString("InterfaceSelectionEntry");
+            string strOut = ResMgr.GetString(ResMgr.InterfaceSelectionEntry);
             return strOut;
         }
 
         public static string GetDescriptionText()
         {
-            string strOut = ResMgr.GetString("InterfaceDescriptionText");
+            string strOut = ResMgr.GetString(ResMgr.InterfaceDescriptionText);
             return strOut;
         }
 
@@ -291,14 +291,14 @@ namespace ZenbeNia
 
         private static string GetInstanceSelectionEntry(string uniqueId)
         {
-            string format = ResMgr.GetString("InstanceSelectionEntry");
+            string format = ResMgr.GetString(ResMgr.InstanceSelectionEntry);
             string strOut = String.Format(format, uniqueId);
             return strOut;
         }
 
         private static string GetInstanceDescriptionText(string uniqueId)
         {
-            string format = ResMgr.GetString("InstanceDescriptionText");
+            string format = ResMgr.GetString(ResMgr.InstanceDescriptionText);
             string strOut = String.Format(format, uniqueId);
             return strOut;
         }
@@ -331,7 +331,7 @@ namespace ZenbeNia
                     // message. No config status entry is recorded on this path.
                     if (intfRegistry == null)
                     {
-                        errorMessages.Add(String.Format(ResMgr.GetString("IntfSectionOpenFailed"), intfSectionName));
+                        errorMessages.Add(String.Format(ResMgr.GetString(ResMgr.IntfSectionOpenFailed), intfSectionName));
                         errorMessageArray = (string[])errorMessages.ToArray(typeof(string));
                         return false;
                     }

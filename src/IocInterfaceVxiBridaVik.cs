@@ -175,22 +175,22 @@ namespace ZenbeNia
 
 				// Slot and bus address treat 0 as unset, matching their zero initial values; a
 				// real 0 on this side is therefore overwritten by the other element's value.
-				if (m_Slot == 0)
+				if (m_Slot == s_Slot_InitialValue)
 					m_Slot = typedElement.m_Slot;
 
-				if (m_BusAddress == 0)
+				if (m_BusAddress == s_BusAddress_InitialValue)
 					m_BusAddress = typedElement.m_BusAddress;
 
 				// Auto is the initial protocol, so only an untouched Auto is replaced; Default or
 				// an explicit choice is kept.
-				if (m_LanProtocol == Protocol.Auto)
+				if (m_LanProtocol == s_LanProtocol_InitialValue)
 					m_LanProtocol = typedElement.m_LanProtocol;
 
 				if (m_ConnectTimeoutMs == s_ConnectTimeoutMs_InitialValue)
 					m_ConnectTimeoutMs = typedElement.m_ConnectTimeoutMs;
 
 				// Only an empty host name counts as unset here.
-				if (m_Hostname == "")
+				if (m_Hostname == s_Hostname_InitialValue)
 					m_Hostname = typedElement.m_Hostname;
 			}
 		}

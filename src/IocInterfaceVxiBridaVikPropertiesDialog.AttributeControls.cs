@@ -23,7 +23,7 @@ namespace ZenbeNia
 		
 		public override string GetSynopsisText()
 		{
-			return ResMgr.GetString ("DialogSynopsis");
+			return ResMgr.GetString (ResMgr.DialogSynopsis);
 		}
 		
 		public override string GetHelpLinkMarkText()

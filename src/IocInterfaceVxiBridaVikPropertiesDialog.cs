@@ -91,7 +91,7 @@ namespace ZenbeNia
 			m_ProtocolComboBoxControl.Items.Add(IocInterfaceVxiBridaVik.Protocol.SiclLan);
 			m_ProtocolComboBoxControl.Items.Add(IocInterfaceVxiBridaVik.Protocol.Auto);
 			
-			m_AutoDiscover.Tooltip.SetToolTip (m_AutoDiscover.Button, ResMgr.GetString ("AutoDiscover.Tooltip"));
+			m_AutoDiscover.Tooltip.SetToolTip (m_AutoDiscover.Button, ResMgr.GetString (ResMgr.AutoDiscoverTooltip));
 			
 			AutoDiscoveryEngine AutoD = new AutoDiscoveryEngine();
 			// The discover button is hidden and disabled when the discovery engine is not
@@ -107,12 +107,12 @@ namespace ZenbeNia
 			// Set up some convenience objects to point to the Ioc object
             m_IocInterfaceVxiBridaVik = element as IocInterfaceVxiBridaVik;
 
-			HelpLinkName = "LAN-VXI interface: changing properties";
+			HelpLinkName = HelpConstants.InterfaceVxiBridaVikDialogHelpLink;
 
 			// This dialog is a standalone dialog so we use a stand-alone help file
 			// located in the intfcfg folder.
 			string binPath = Path.Combine(Application.StartupPath, "intfcfg");
-			UseStandAloneHelpFile(Path.Combine(binPath, ResMgr.GetString("HelpFileName")));
+			UseStandAloneHelpFile(Path.Combine(binPath, ResMgr.GetString(ResMgr.HelpFileName)));
 
 			// The validated and radio-button events for each entry mode share one handler, so
 			// switching modes also clears the test status.
@@ -874,14 +874,14 @@ namespace ZenbeNia
         
 		private void IocInterfaceVxiBridaVikPropertiesDialog_Load(object sender, System.EventArgs e)
 		{
-			string dialogTitle = ResMgr.GetString( "ViewTitle" );
+			string dialogTitle = ResMgr.GetString( ResMgr.ViewTitle );
 
 			// The title is formatted from a resource string together with the element's display
 			// name.
 			FormatPropertyDialogTitleWithDisplayName( dialogTitle, m_IocInterfaceVxiBridaVik );
 
 			// For HELP Contextual Menu
-			DialogAction = ResMgr.GetString( "DialogSynopsis" );
+			DialogAction = ResMgr.GetString( ResMgr.DialogSynopsis );
 		}
         /// <summary>
         /// Test connection using the verify function from vtvxidiscovery.dll.

@@ -13,11 +13,6 @@ namespace ZenbeNia
 		{
         #region Fields
 
-        /// <summary>
-        /// This keyword is passed to the help lookup, so changing it changes which help topic
-        /// opens.
-        /// </summary>
-        private const string VxiLanInterfaceView = "LAN-VXI interface properties";
 		private System.Windows.Forms.TextBox m_connectTimeoutTextBox;
 		private System.Windows.Forms.TextBox m_infiniteTimeoutTextBox;
 		private System.Windows.Forms.Label m_timeoutDeltaLabel;
@@ -844,7 +839,7 @@ namespace ZenbeNia
 		{
             this.ViewTitleVisible = true;
 			this.ViewDescriptionVisible = true;
-			string autoDiscoverMessage = ResMgr.GetString("AutoDiscover.Tooltip");
+			string autoDiscoverMessage = ResMgr.GetString(ResMgr.AutoDiscoverTooltip);
 			m_autoDiscoverControl.SetTip(autoDiscoverMessage);
 			this.BringChangeButtonToFront();
 			this.UpdateDetailedView(); 
@@ -885,7 +880,7 @@ namespace ZenbeNia
 			ConfigureColors();
 			//register logical help file.
 			string itemDirectory = System.IO.Path.Combine(Application.StartupPath, "intfcfg");
-			UseStandAloneHelpFile(System.IO.Path.Combine(itemDirectory, ResMgr.GetString("HelpFileName")));
+			UseStandAloneHelpFile(System.IO.Path.Combine(itemDirectory, ResMgr.GetString(ResMgr.HelpFileName)));
 
 		}
         #endregion
@@ -911,11 +906,11 @@ namespace ZenbeNia
 		{
 			base.UpdatePropertiesView();
 
-			string title = ResMgr.GetString("ViewTitle");
+			string title = ResMgr.GetString(ResMgr.ViewTitle);
 			title = this.FormatPropertyViewTitleWithDisplayName(title, m_IocInterfaceVxiBridaVik);
 			this.ViewTitle = title;
             this.ViewTitleVisible = true;
-			string description = ResMgr.GetString("InterfaceDescriptionText");
+			string description = ResMgr.GetString(ResMgr.InterfaceDescriptionText);
 			this.ViewDescription = description;
 			this.ViewDescriptionVisible = true;
             // Here the checkbox only mirrors the stored discovery setting, and the panel writes
@@ -933,11 +928,11 @@ namespace ZenbeNia
 			// LogErrors is shown as a localized Yes or No label rather than as a checkbox.
 			if (m_IocInterfaceVxiBridaVik.LogErrors)
 			{
-				m_logErrorsField.Text = ResMgr.GetString("YesLabel");
+				m_logErrorsField.Text = ResMgr.GetString(ResMgr.YesLabel);
 			}
 			else
 			{
-				m_logErrorsField.Text = ResMgr.GetString("NoLabel");
+				m_logErrorsField.Text = ResMgr.GetString(ResMgr.NoLabel);
 			}
 			// Visibility is reapplied last so that redrawing the values never shows detail fields
 			// while the basic view is active.
@@ -978,7 +973,7 @@ namespace ZenbeNia
 
 		public override void ShowHelp()
 		{
-			string keywordLink = VxiLanInterfaceView;
+			string keywordLink = HelpConstants.InterfaceVxiBridaVikViewHelpLink;
 			ShowAceHelp(keywordLink);
 		}
 
