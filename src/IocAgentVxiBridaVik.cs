@@ -226,14 +226,12 @@ namespace ZenbeNia
 
         public static string GetSelectionEntry()
         {
-            string strOut = ResMgr.GetString(ResMgr.InterfaceSelectionEntry);
-            return strOut;
+            return ResMgr.GetString(ResMgr.InterfaceSelectionEntry);
         }
 
         public static string GetDescriptionText()
         {
-            string strOut = ResMgr.GetString(ResMgr.InterfaceDescriptionText);
-            return strOut;
+            return ResMgr.GetString(ResMgr.InterfaceDescriptionText);
         }
 
         public static IocInterfaceVxiBridaVik GetUnconfiguredInterface(int intfIndex)
@@ -246,8 +244,6 @@ namespace ZenbeNia
             // outside 0 to count-1 returns null instead of calling the driver.
             if ((intfIndex >= 0) && (intfIndex < maxIntf))
             {
-                intf = new IocInterfaceVxiBridaVik();
-
                 IntfEntryStruct siclInfo = new IntfEntryStruct();
                 GetUnconfiguredInterfaceRaw(intfIndex, ref siclInfo);
                 intf = IocAgentVxiBridaVik.ConvertToIocInterfaceVxiBridaVik(siclInfo);
@@ -265,7 +261,7 @@ namespace ZenbeNia
             newIntfInfo = new IocInterfaceVxiBridaVik();
             // Assume it's not in existence in SICL yet.
             // This is indicated by a DebugElement==true value
-            ((IocElement)newIntfInfo).DebugElement = true;
+            newIntfInfo.DebugElement = true;
             return newIntfInfo;
         }
         
@@ -292,15 +288,13 @@ namespace ZenbeNia
         private static string GetInstanceSelectionEntry(string uniqueId)
         {
             string format = ResMgr.GetString(ResMgr.InstanceSelectionEntry);
-            string strOut = String.Format(format, uniqueId);
-            return strOut;
+            return String.Format(format, uniqueId);
         }
 
         private static string GetInstanceDescriptionText(string uniqueId)
         {
             string format = ResMgr.GetString(ResMgr.InstanceDescriptionText);
-            string strOut = String.Format(format, uniqueId);
-            return strOut;
+            return String.Format(format, uniqueId);
         }
 
         public static string GetDriverName()
@@ -357,7 +351,7 @@ namespace ZenbeNia
             errorMessageArray = (string[])errorMessages.ToArray(typeof(string));
             // Validation succeeds only when no check added a message and the driver finds the
             // card as configured.
-            status = (errorMessageArray.Length) == 0 && driverStatus == VALIDATE_OK;
+            status = errorMessageArray.Length == 0 && driverStatus == VALIDATE_OK;
 
             // Update last validate config date and status
             IocUtility.AddConfigStatusEntry(intfSectionName, DriverName, status);
@@ -381,7 +375,7 @@ namespace ZenbeNia
             // Check Valid before trusting its fields.
             info = ConvertToIocInterfaceVxiBridaVik(siclInfo);
 
-            info.Valid = status > 0 ? true : false;
+            info.Valid = status > 0;
             return status;
         }
 

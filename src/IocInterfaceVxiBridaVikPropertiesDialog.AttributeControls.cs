@@ -2,7 +2,6 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using Agilent.TMFramework.Connectivity;
-using ZenbeNia;
 
 namespace ZenbeNia
 {
@@ -202,33 +201,27 @@ namespace ZenbeNia
 			}
 			else if (e.ChangeID == IocInterfaceVxiBridaVik.LogErrorsID)
 			{
-				bool b = ((IocInterfaceVxiBridaVik)e.Source).LogErrors;
-				m_LogComboBoxControl.AttributeText =  b.ToString();
+				m_LogComboBoxControl.AttributeText = ((IocInterfaceVxiBridaVik)e.Source).LogErrors.ToString();
 			}
 			else if (e.ChangeID == IocInterfaceVxiBridaVik.ClientDeltaSecondsID)
 			{
-				int i = ((IocInterfaceVxiBridaVik)e.Source).ClientDeltaSeconds;
-				m_ClientDelta.AttributeText = i.ToString();
+				m_ClientDelta.AttributeText = ((IocInterfaceVxiBridaVik)e.Source).ClientDeltaSeconds.ToString();
 			}
 			else if (e.ChangeID == IocInterfaceVxiBridaVik.LanInfinitySecondsID)
 			{
-				int i = ((IocInterfaceVxiBridaVik)e.Source).LanInfinitySeconds;
-				m_LanTimeout.AttributeText = i.ToString();
+				m_LanTimeout.AttributeText = ((IocInterfaceVxiBridaVik)e.Source).LanInfinitySeconds.ToString();
 			}
 			else if (e.ChangeID == IocInterfaceVxiBridaVik.SlotID)
 			{
-				int i = ((IocInterfaceVxiBridaVik)e.Source).Slot;
-				m_Slot.AttributeText = i.ToString();
+				m_Slot.AttributeText = ((IocInterfaceVxiBridaVik)e.Source).Slot.ToString();
 			}
 			else if (e.ChangeID == IocInterfaceVxiBridaVik.BusAddressID)
 			{
-				int i = ((IocInterfaceVxiBridaVik)e.Source).BusAddress;
-				m_BusAddress.AttributeText = i.ToString();
+				m_BusAddress.AttributeText = ((IocInterfaceVxiBridaVik)e.Source).BusAddress.ToString();
 			}
 			else if (e.ChangeID == IocInterfaceVxiBridaVik.WinsockProtocolID)
 			{
-				IocInterfaceVxiBridaVik.Protocol s = ((IocInterfaceVxiBridaVik)e.Source).LanProtocol;
-				m_ProtocolComboBoxControl.AttributeText = s.ToString();
+				m_ProtocolComboBoxControl.AttributeText = ((IocInterfaceVxiBridaVik)e.Source).LanProtocol.ToString();
 			}
 		}
 
@@ -395,7 +388,7 @@ namespace ZenbeNia
 				else if(AutoD.ReturnNoOfDevices() == 1)
 				{
 					// The device list is indexed from 1 here, so the single unit is number 1.
-					dynamic DevInfo = AutoD.ReturnDevices((int)1);
+					dynamic DevInfo = AutoD.ReturnDevices(1);
 					m_HostTextBoxControl.AttributeText      = DevInfo.IPAddress;
 					m_OpcConnectionTimeout.AttributeText    = DevInfo.OPCConnectTimeout;
 					m_Slot.AttributeText					= DevInfo.Slot;

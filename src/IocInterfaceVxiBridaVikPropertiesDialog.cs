@@ -744,17 +744,17 @@ namespace ZenbeNia
 			m_ProtocolComboBoxControl.AttributeText = element.LanProtocol.ToString();
 
 			// Internal properties
-			m_HostTextBoxControl.AttributeText = ((IocInterfaceVxiBridaVik) Element).HostName;
+			m_HostTextBoxControl.AttributeText = element.HostName;
 
-			m_OpcConnectionTimeout.AttributeText = ((IocInterfaceVxiBridaVik) Element).ConnectTimeoutMs.ToString();
+			m_OpcConnectionTimeout.AttributeText = element.ConnectTimeoutMs.ToString();
 
-			m_ClientDelta.AttributeText  = ((IocInterfaceVxiBridaVik) Element).ClientDeltaSeconds.ToString();
+			m_ClientDelta.AttributeText  = element.ClientDeltaSeconds.ToString();
 			
-			m_LanTimeout.AttributeText  = ((IocInterfaceVxiBridaVik) Element).LanInfinitySeconds.ToString();
+			m_LanTimeout.AttributeText  = element.LanInfinitySeconds.ToString();
 			
-			m_Slot.AttributeText	   = ((IocInterfaceVxiBridaVik) Element).Slot.ToString();
+			m_Slot.AttributeText	   = element.Slot.ToString();
 			
-			m_BusAddress.AttributeText = ((IocInterfaceVxiBridaVik) Element).BusAddress.ToString();
+			m_BusAddress.AttributeText = element.BusAddress.ToString();
 		}
 
 		/// <summary>
@@ -979,7 +979,7 @@ namespace ZenbeNia
                             // The control is cleared before the discovered name is assigned, so
                             // the assignment always starts from an empty value.
                             m_hostnameIpAddressControl.HostnameIpAddress = "";
-                            m_hostnameIpAddressControl.HostnameIpAddress = (string)strInst;
+                            m_hostnameIpAddressControl.HostnameIpAddress = strInst;
                         }
 
                         // This releases the native list. It has to come after every next call,

@@ -1,6 +1,5 @@
 using System.Windows.Forms;
 using Agilent.TMFramework.Connectivity;
-using ZenbeNia;
 
 namespace ZenbeNia
 {
@@ -56,33 +55,27 @@ namespace ZenbeNia
 			}
 			else if (e.ChangeID == IocInterfaceVxiBridaVik.LogErrorsID)
 			{
-				bool b = ((IocInterfaceVxiBridaVik)e.Source).LogErrors;
-				m_LogComboBoxControl.AttributeText = b.ToString();
+				m_LogComboBoxControl.AttributeText = ((IocInterfaceVxiBridaVik)e.Source).LogErrors.ToString();
 			}
 			else if (e.ChangeID == IocInterfaceVxiBridaVik.ClientDeltaSecondsID)
 			{
-				int i = ((IocInterfaceVxiBridaVik)e.Source).ClientDeltaSeconds;
-				m_ClientDeltaTimeout.AttributeText = i.ToString();
+				m_ClientDeltaTimeout.AttributeText = ((IocInterfaceVxiBridaVik)e.Source).ClientDeltaSeconds.ToString();
 			}
 			else if (e.ChangeID == IocInterfaceVxiBridaVik.LanInfinitySecondsID)
 			{
-				int i = ((IocInterfaceVxiBridaVik)e.Source).LanInfinitySeconds;
-				m_LanInfinityRecvTimeout.AttributeText = i.ToString();
+				m_LanInfinityRecvTimeout.AttributeText = ((IocInterfaceVxiBridaVik)e.Source).LanInfinitySeconds.ToString();
 			}
 			else if (e.ChangeID == IocInterfaceVxiBridaVik.SlotID)
 			{
-				int i = ((IocInterfaceVxiBridaVik)e.Source).Slot;
-				m_Slot.AttributeText = i.ToString();
+				m_Slot.AttributeText = ((IocInterfaceVxiBridaVik)e.Source).Slot.ToString();
 			}
 			else if (e.ChangeID == IocInterfaceVxiBridaVik.BusAddressID)
 			{
-				int i = ((IocInterfaceVxiBridaVik)e.Source).BusAddress;
-				m_BusAddress.AttributeText = i.ToString();
+				m_BusAddress.AttributeText = ((IocInterfaceVxiBridaVik)e.Source).BusAddress.ToString();
 			}
 			else if (e.ChangeID == IocInterfaceVxiBridaVik.WinsockProtocolID)
 			{
-				IocInterfaceVxiBridaVik.Protocol s = ((IocInterfaceVxiBridaVik)e.Source).LanProtocol;
-				m_LanProtocol.AttributeText = s.ToString();
+				m_LanProtocol.AttributeText = ((IocInterfaceVxiBridaVik)e.Source).LanProtocol.ToString();
 			}
 		}
 		

@@ -839,8 +839,7 @@ namespace ZenbeNia
 		{
             this.ViewTitleVisible = true;
 			this.ViewDescriptionVisible = true;
-			string autoDiscoverMessage = ResMgr.GetString(ResMgr.AutoDiscoverTooltip);
-			m_autoDiscoverControl.SetTip(autoDiscoverMessage);
+			m_autoDiscoverControl.SetTip(ResMgr.GetString(ResMgr.AutoDiscoverTooltip));
 			this.BringChangeButtonToFront();
 			this.UpdateDetailedView(); 
 		}
@@ -910,8 +909,7 @@ namespace ZenbeNia
 			title = this.FormatPropertyViewTitleWithDisplayName(title, m_IocInterfaceVxiBridaVik);
 			this.ViewTitle = title;
             this.ViewTitleVisible = true;
-			string description = ResMgr.GetString(ResMgr.InterfaceDescriptionText);
-			this.ViewDescription = description;
+			this.ViewDescription = ResMgr.GetString(ResMgr.InterfaceDescriptionText);
 			this.ViewDescriptionVisible = true;
             // Here the checkbox only mirrors the stored discovery setting, and the panel writes
             // nothing back to the element.
@@ -973,8 +971,7 @@ namespace ZenbeNia
 
 		public override void ShowHelp()
 		{
-			string keywordLink = HelpConstants.InterfaceVxiBridaVikViewHelpLink;
-			ShowAceHelp(keywordLink);
+			ShowAceHelp(HelpConstants.InterfaceVxiBridaVikViewHelpLink);
 		}
 
         #endregion
