@@ -15,7 +15,7 @@ namespace ZenbeNia
     {
         private System.Windows.Forms.Button btnOk;
         private System.Windows.Forms.Button btnCancel;
-		private System.Windows.Forms.Button button1;
+		private System.Windows.Forms.Button btnLeds;
         private Agilent.TMFramework.Connectivity.HorizontalRuleControl m_horizontalRuleControl2;
         private System.Windows.Forms.ListBox lboxAddress;
         private System.ComponentModel.Container components;
@@ -56,7 +56,7 @@ namespace ZenbeNia
             this.lboxAddress = new System.Windows.Forms.ListBox();
             this.btnOk = new System.Windows.Forms.Button();
             this.btnCancel = new System.Windows.Forms.Button();
-			this.button1 = new System.Windows.Forms.Button();
+			this.btnLeds = new System.Windows.Forms.Button();
             this.m_horizontalRuleControl2 = new Agilent.TMFramework.Connectivity.HorizontalRuleControl();
             this.SuspendLayout();
 
@@ -88,14 +88,14 @@ namespace ZenbeNia
             this.btnCancel.Click += new System.EventHandler(this.btnCancel_Click);
             
             // 
-            // button1
+            // btnLeds
             // 
-            this.button1.Location = new System.Drawing.Point(96, 224);
-            this.button1.Name = "button1";
-            this.button1.Size = new System.Drawing.Size(64, 24);
-            this.button1.TabIndex = 3;
-            this.button1.Text = "LEDs";
-            this.button1.Click += new System.EventHandler(this.button1_Click);
+            this.btnLeds.Location = new System.Drawing.Point(96, 224);
+            this.btnLeds.Name = "btnLeds";
+            this.btnLeds.Size = new System.Drawing.Size(64, 24);
+            this.btnLeds.TabIndex = 3;
+            this.btnLeds.Text = "LEDs";
+            this.btnLeds.Click += new System.EventHandler(this.btnLeds_Click);
 
             // 
             // m_horizontalRuleControl2
@@ -115,7 +115,7 @@ namespace ZenbeNia
             this.CancelButton = this.btnCancel;
             this.ClientSize = new System.Drawing.Size(256, 261);
             this.Controls.Add(this.m_horizontalRuleControl2);
-            this.Controls.Add(this.button1);
+            this.Controls.Add(this.btnLeds);
             this.Controls.Add(this.btnCancel);
             this.Controls.Add(this.btnOk);
             this.Controls.Add(this.lboxAddress);
@@ -168,7 +168,7 @@ namespace ZenbeNia
         /// The LEDs blink while the message box is open and are set back to 0 once it is dismissed;
         /// SelectedItem must not be null here.
         /// </summary>
-        private void button1_Click(object sender, System.EventArgs e)
+        private void btnLeds_Click(object sender, System.EventArgs e)
         {
 			string selected_instrument = lboxAddress.SelectedItem.ToString();
 			vtex2500_setleds_dotnet(selected_instrument, 0x10004);

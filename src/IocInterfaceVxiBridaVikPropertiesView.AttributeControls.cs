@@ -29,7 +29,7 @@ namespace ZenbeNia
 			
 			m_CapacityTextBoxControl.AttributeText    = Element.Resources[0].DeviceCapacity.ToString();
 			
-			m_LogComboBoxControl.AttributeText	      = ((IocInterfaceVxiBridaVik) Element).LogErrors.ToString();
+			m_LogTextBoxControl.AttributeText	      = ((IocInterfaceVxiBridaVik) Element).LogErrors.ToString();
 			
 			m_ClientDeltaTimeout.AttributeText        = ((IocInterfaceVxiBridaVik) Element).ClientDeltaSeconds.ToString();
 			
@@ -55,7 +55,7 @@ namespace ZenbeNia
 			}
 			else if (e.ChangeID == IocInterfaceVxiBridaVik.LogErrorsID)
 			{
-				m_LogComboBoxControl.AttributeText = ((IocInterfaceVxiBridaVik)e.Source).LogErrors.ToString();
+				m_LogTextBoxControl.AttributeText = ((IocInterfaceVxiBridaVik)e.Source).LogErrors.ToString();
 			}
 			else if (e.ChangeID == IocInterfaceVxiBridaVik.ClientDeltaSecondsID)
 			{
@@ -87,16 +87,16 @@ namespace ZenbeNia
 			this.m_Client.AttributeWidthChanged += new Agilent.TMFramework.Connectivity.AttributeWidthChangedEventHandler(this.AttributeWidthChanged);
 			
 			// 
-			// LogComboBox
+			// LogTextBox
 			// 
-			this.m_LogComboBoxControl = new Agilent.TMFramework.Connectivity.ReadOnlyTextBoxControl(m_Client,
-			                                                                                        "LogErrors",
-			                                                                                        25 - m_Client.AttributeLabelWidth,
-			                                                                                        75,
-			                                                                                        25);
-			this.m_LogComboBoxControl.AttributeLabel = "Log Errors:";
-			this.m_LogComboBoxControl.BeginUpdate();
-			this.m_LogComboBoxControl.EndUpdate();
+			this.m_LogTextBoxControl = new Agilent.TMFramework.Connectivity.ReadOnlyTextBoxControl(m_Client,
+			                                                                                       "LogErrors",
+			                                                                                       25 - m_Client.AttributeLabelWidth,
+			                                                                                       75,
+			                                                                                       25);
+			this.m_LogTextBoxControl.AttributeLabel = "Log Errors:";
+			this.m_LogTextBoxControl.BeginUpdate();
+			this.m_LogTextBoxControl.EndUpdate();
 
 			// 
 			// Client Session Timeout
@@ -157,8 +157,8 @@ namespace ZenbeNia
 
 			// The read-only controls show only after they are added to m_Client.
 			m_Client.Controls.AddRange(new System.Windows.Forms.Control[] {
-				                                                              m_LogComboBoxControl.TextBox,
-				                                                              m_LogComboBoxControl.Label,
+				                                                              m_LogTextBoxControl.TextBox,
+				                                                              m_LogTextBoxControl.Label,
 				                                                              m_Slot.TextBox,
 				                                                              m_Slot.Label,
 				                                                              m_ClientDeltaTimeout.TextBox,
@@ -172,7 +172,7 @@ namespace ZenbeNia
 			                                                              });
 		}
 
-		private Agilent.TMFramework.Connectivity.ReadOnlyTextBoxControl m_LogComboBoxControl;
+		private Agilent.TMFramework.Connectivity.ReadOnlyTextBoxControl m_LogTextBoxControl;
 		private Agilent.TMFramework.Connectivity.ReadOnlyTextBoxControl m_ClientDeltaTimeout;
 		private Agilent.TMFramework.Connectivity.ReadOnlyTextBoxControl m_LanInfinityRecvTimeout;
 		private Agilent.TMFramework.Connectivity.ReadOnlyTextBoxControl m_Slot;

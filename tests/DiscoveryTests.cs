@@ -72,7 +72,7 @@ namespace ZenbeNia.Tests
 				picker.AddToList("10.0.0.5");
 				picker.AddToList("10.0.0.6");
 				using (new Ui(
-					form => { Ui.Find<ListBox>(form, "lboxAddress").SelectedIndex = 1; Click(form, "button1"); },
+					form => { Ui.Find<ListBox>(form, "lboxAddress").SelectedIndex = 1; Click(form, "btnLeds"); },
 					box => { Assert.Equal("10.0.0.6 65540\n", store.Read("leds")); box.Close(); },
 					form => Click(form, "btnCancel")))
 					picker.ShowDialog();
